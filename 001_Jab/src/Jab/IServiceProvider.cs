@@ -1,0 +1,11 @@
+using System;
+using System.CodeDom.Compiler;
+
+namespace Jab
+{
+    [GeneratedCode("Jab", null)]
+    interface IServiceProvider<T>
+    {
+        T GetService(); // throws System.InvalidOperationException
+    }
+}
