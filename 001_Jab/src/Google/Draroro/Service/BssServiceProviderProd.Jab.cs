@@ -4,6 +4,7 @@ using System;
 using System.CodeDom.Compiler;
 using System.Threading.Tasks;
 using Google.Draroro.Service.Launch;
+using Google.Play.Games.DataStore;
 using Google.Play.Games.DIUtils;
 using Google.Play.Games.DIUtils.Internal;
 using Google.Play.Games.Logging;
@@ -16,12 +17,14 @@ namespace Google.Draroro.Service
         IServiceProvider<LaunchArgs>,
         IServiceProvider<BattlestarStartupEnvironment>,
         IServiceProvider<Logger>,
+        IServiceProvider<ProtoDataStore>,
         IServiceProvider<ProgramLauncher>,
         IServiceProvider<Hut>,
         IServiceProvider<IResolvable<BssProgramStage>>,
         IServiceProvider<IRequirement<BssProgramStage>>
     {
         Logger _singletonLogger;
+        ProtoDataStore _singletonProtoDataStore;
         ProgramLauncher _scopedProgramLauncher;
         Hut _scopedHut;
         IResolvable<BssProgramStage> _scopedIResolvableBssProgramStage;
@@ -37,6 +40,14 @@ namespace Google.Draroro.Service
                 lock (this)
                     _singletonLogger ??= CreateLogger();
             return _singletonLogger;
+        }
+
+        ProtoDataStore IServiceProvider<ProtoDataStore>.GetService()
+        {
+            if (_singletonProtoDataStore == null)
+                lock (this)
+                    _singletonProtoDataStore ??= CreateDataStore();
+            return _singletonProtoDataStore;
         }
 
         ProgramLauncher IServiceProvider<ProgramLauncher>.GetService()

@@ -1,6 +1,8 @@
 using System;
+using System.IO;
 using System.Windows.Threading;
 using Google.Draroro.Service.Launch;
+using Google.Play.Games.DataStore;
 using Google.Play.Games.DIUtils;
 using Google.Play.Games.Logging;
 using Jab;
@@ -16,6 +18,7 @@ namespace Google.Draroro.Service
     [Singleton(typeof(LaunchArgs), Instance = nameof(_launchArgs))]
     [Singleton(typeof(BattlestarStartupEnvironment), Instance = nameof(_environment))]
     [Singleton(typeof(Logger), Factory = nameof(CreateLogger))]
+    [Singleton(typeof(ProtoDataStore), Factory = nameof(CreateDataStore))]
     [Scoped(typeof(ProgramLauncher))]
     sealed partial class BssServiceProviderProd
     {
@@ -32,5 +35,8 @@ namespace Google.Draroro.Service
         }
 
         static Logger CreateLogger() => new Logger(Console.Out);
+
+        ProtoDataStore CreateDataStore() =>
+            new ProtoDataStore(Path.Combine(_environment.DataDirectory, "DataStore"));
     }
 }
