@@ -49,11 +49,24 @@ namespace Google.Draroro.Service.V1 {
             "aGVkGg4KDFVuaW5zdGFsbGluZxqTAQoIRmluaXNoZWQSTwoGcmVzdWx0GAEg",
             "ASgOMjcuaHBlLnNlcnZpY2UudjEuQW5kcm9pZFVuaW5zdGFsbFNlc3Npb24u",
             "RmluaXNoZWQuUmVzdWx0UgZyZXN1bHQiNgoGUmVzdWx0EhYKElJFU1VMVF9V",
-            "TlNQRUNJRklFRBAAEhQKEFJFU1VMVF9TVUNDRUVERUQQAUIHCgVwaGFzZUIY",
-            "qgIVR29vZ2xlLkhwZS5TZXJ2aWNlLlYxYgZwcm90bzM="));
+            "TlNQRUNJRklFRBAAEhQKEFJFU1VMVF9TVUNDRUVERUQQAUIHCgVwaGFzZSKG",
+            "AQoDQXBwGhIKEEFzcGVjdFJhdGlvTGltaXQiMgoOTW91c2VJbnB1dE1vZGUS",
+            "IAocTU9VU0VfSU5QVVRfTU9ERV9VTlNQRUNJRklFRBAAIjcKEVNjcmVlbk9y",
+            "aWVudGF0aW9uEiIKHlNDUkVFTl9PUklFTlRBVElPTl9VTlNQRUNJRklFRBAA",
+            "IisKC1dpbmRvd1N0YXRlIhwKBE1vZGUSFAoQTU9ERV9VTlNQRUNJRklFRBAA",
+            "IkkKEkluc3RhbGxHYW1lUmVxdWVzdBIzChZhbmRyb2lkX2FwcF9saWJyYXJ5",
+            "X2lkGAEgASgJUhNhbmRyb2lkQXBwTGlicmFyeUlkIksKFFVuaW5zdGFsbEdh",
+            "bWVSZXF1ZXN0EjMKFmFuZHJvaWRfYXBwX2xpYnJhcnlfaWQYASABKAlSE2Fu",
+            "ZHJvaWRBcHBMaWJyYXJ5SWQiSAoRTGF1bmNoR2FtZVJlcXVlc3QSMwoWYW5k",
+            "cm9pZF9hcHBfbGlicmFyeV9pZBgBIAEoCVITYW5kcm9pZEFwcExpYnJhcnlJ",
+            "ZCJLChRDYW5jZWxJbnN0YWxsUmVxdWVzdBIzChZhbmRyb2lkX2FwcF9saWJy",
+            "YXJ5X2lkGAEgASgJUhNhbmRyb2lkQXBwTGlicmFyeUlkIkgKEVVwZGF0ZUdh",
+            "bWVSZXF1ZXN0EjMKFmFuZHJvaWRfYXBwX2xpYnJhcnlfaWQYASABKAlSE2Fu",
+            "ZHJvaWRBcHBMaWJyYXJ5SWQqJAoIUGxhdGZvcm0SGAoUUExBVEZPUk1fVU5T",
+            "UEVDSUZJRUQQAEIYqgIVR29vZ2xlLkhwZS5TZXJ2aWNlLlYxYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
-          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Google.Draroro.Service.V1.Platform), }, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.AndroidUserState), global::Google.Draroro.Service.V1.AndroidUserState.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.PlayClientServiceState), global::Google.Draroro.Service.V1.PlayClientServiceState.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.KiwiVmState), global::Google.Draroro.Service.V1.KiwiVmState.Parser, null, null, null, null, null),
@@ -63,12 +76,26 @@ namespace Google.Draroro.Service.V1 {
             new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.AndroidInstallSession.Types.Installing), global::Google.Draroro.Service.V1.AndroidInstallSession.Types.Installing.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.AndroidInstallSession.Types.Finished), global::Google.Draroro.Service.V1.AndroidInstallSession.Types.Finished.Parser, new[]{ "Result" }, null, new[]{ typeof(global::Google.Draroro.Service.V1.AndroidInstallSession.Types.Finished.Types.Result) }, null, null)}),
             new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.AndroidUninstallSession), global::Google.Draroro.Service.V1.AndroidUninstallSession.Parser, new[]{ "Uninstalling", "Finished" }, new[]{ "Phase" }, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.AndroidUninstallSession.Types.Uninstalling), global::Google.Draroro.Service.V1.AndroidUninstallSession.Types.Uninstalling.Parser, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.AndroidUninstallSession.Types.Finished), global::Google.Draroro.Service.V1.AndroidUninstallSession.Types.Finished.Parser, new[]{ "Result" }, null, new[]{ typeof(global::Google.Draroro.Service.V1.AndroidUninstallSession.Types.Finished.Types.Result) }, null, null)})
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.AndroidUninstallSession.Types.Finished), global::Google.Draroro.Service.V1.AndroidUninstallSession.Types.Finished.Parser, new[]{ "Result" }, null, new[]{ typeof(global::Google.Draroro.Service.V1.AndroidUninstallSession.Types.Finished.Types.Result) }, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.App), global::Google.Draroro.Service.V1.App.Parser, null, null, new[]{ typeof(global::Google.Draroro.Service.V1.App.Types.MouseInputMode), typeof(global::Google.Draroro.Service.V1.App.Types.ScreenOrientation) }, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.App.Types.AspectRatioLimit), global::Google.Draroro.Service.V1.App.Types.AspectRatioLimit.Parser, null, null, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.WindowState), global::Google.Draroro.Service.V1.WindowState.Parser, null, null, new[]{ typeof(global::Google.Draroro.Service.V1.WindowState.Types.Mode) }, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.InstallGameRequest), global::Google.Draroro.Service.V1.InstallGameRequest.Parser, new[]{ "AndroidAppLibraryId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.UninstallGameRequest), global::Google.Draroro.Service.V1.UninstallGameRequest.Parser, new[]{ "AndroidAppLibraryId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.LaunchGameRequest), global::Google.Draroro.Service.V1.LaunchGameRequest.Parser, new[]{ "AndroidAppLibraryId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.CancelInstallRequest), global::Google.Draroro.Service.V1.CancelInstallRequest.Parser, new[]{ "AndroidAppLibraryId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.UpdateGameRequest), global::Google.Draroro.Service.V1.UpdateGameRequest.Parser, new[]{ "AndroidAppLibraryId" }, null, null, null, null)
           }));
     }
     #endregion
 
   }
+  #region Enums
+  public enum Platform {
+    [pbr::OriginalName("PLATFORM_UNSPECIFIED")] Unspecified = 0,
+  }
+
+  #endregion
+
   #region Messages
   [sdd::DebuggerDisplay("{ToString(),nq}")]
   public sealed partial class AndroidUserState : pb::IMessage<AndroidUserState>, pb::IBufferMessage {
@@ -1837,6 +1864,1100 @@ namespace Google.Draroro.Service.V1 {
 
     }
     #endregion
+
+  }
+
+  [sdd::DebuggerDisplay("{ToString(),nq}")]
+  public sealed partial class App : pb::IMessage<App>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<App> _parser = new pb::MessageParser<App>(() => new App());
+    private pb::UnknownFieldSet _unknownFields;
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pb::MessageParser<App> Parser { get { return _parser; } }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[6]; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public App() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public App(App other) : this() {
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public App Clone() {
+      return new App(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as App);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public bool Equals(App other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(App other) {
+      if (other == null) {
+        return;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+        }
+      }
+    }
+
+    #region Nested types
+    /// <summary>Container for nested types declared in the App message type.</summary>
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static partial class Types {
+      public enum MouseInputMode {
+        [pbr::OriginalName("MOUSE_INPUT_MODE_UNSPECIFIED")] Unspecified = 0,
+      }
+
+      public enum ScreenOrientation {
+        [pbr::OriginalName("SCREEN_ORIENTATION_UNSPECIFIED")] Unspecified = 0,
+      }
+
+      [sdd::DebuggerDisplay("{ToString(),nq}")]
+      public sealed partial class AspectRatioLimit : pb::IMessage<AspectRatioLimit>, pb::IBufferMessage {
+        private static readonly pb::MessageParser<AspectRatioLimit> _parser = new pb::MessageParser<AspectRatioLimit>(() => new AspectRatioLimit());
+        private pb::UnknownFieldSet _unknownFields;
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        public static pb::MessageParser<AspectRatioLimit> Parser { get { return _parser; } }
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        public static pbr::MessageDescriptor Descriptor {
+          get { return global::Google.Draroro.Service.V1.App.Descriptor.NestedTypes[0]; }
+        }
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        pbr::MessageDescriptor pb::IMessage.Descriptor {
+          get { return Descriptor; }
+        }
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        public AspectRatioLimit() {
+          OnConstruction();
+        }
+
+        partial void OnConstruction();
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        public AspectRatioLimit(AspectRatioLimit other) : this() {
+          _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        public AspectRatioLimit Clone() {
+          return new AspectRatioLimit(this);
+        }
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        public override bool Equals(object other) {
+          return Equals(other as AspectRatioLimit);
+        }
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        public bool Equals(AspectRatioLimit other) {
+          if (ReferenceEquals(other, null)) {
+            return false;
+          }
+          if (ReferenceEquals(other, this)) {
+            return true;
+          }
+          return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        public override int GetHashCode() {
+          int hash = 1;
+          if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+          }
+          return hash;
+        }
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        public override string ToString() {
+          return pb::JsonFormatter.ToDiagnosticString(this);
+        }
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        public void WriteTo(pb::CodedOutputStream output) {
+          output.WriteRawMessage(this);
+        }
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(ref output);
+          }
+        }
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        public int CalculateSize() {
+          int size = 0;
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
+          }
+          return size;
+        }
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        public void MergeFrom(AspectRatioLimit other) {
+          if (other == null) {
+            return;
+          }
+          _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        public void MergeFrom(pb::CodedInputStream input) {
+          input.ReadRawMessage(this);
+        }
+
+        [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+          if ((tag & 7) == 4) {
+            // Abort on any end group tag.
+            return;
+          }
+          switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                break;
+            }
+          }
+        }
+
+      }
+
+    }
+    #endregion
+
+  }
+
+  [sdd::DebuggerDisplay("{ToString(),nq}")]
+  public sealed partial class WindowState : pb::IMessage<WindowState>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<WindowState> _parser = new pb::MessageParser<WindowState>(() => new WindowState());
+    private pb::UnknownFieldSet _unknownFields;
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pb::MessageParser<WindowState> Parser { get { return _parser; } }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[7]; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public WindowState() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public WindowState(WindowState other) : this() {
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public WindowState Clone() {
+      return new WindowState(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as WindowState);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public bool Equals(WindowState other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(WindowState other) {
+      if (other == null) {
+        return;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+        }
+      }
+    }
+
+    #region Nested types
+    /// <summary>Container for nested types declared in the WindowState message type.</summary>
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static partial class Types {
+      public enum Mode {
+        [pbr::OriginalName("MODE_UNSPECIFIED")] Unspecified = 0,
+      }
+
+    }
+    #endregion
+
+  }
+
+  [sdd::DebuggerDisplay("{ToString(),nq}")]
+  public sealed partial class InstallGameRequest : pb::IMessage<InstallGameRequest>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<InstallGameRequest> _parser = new pb::MessageParser<InstallGameRequest>(() => new InstallGameRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pb::MessageParser<InstallGameRequest> Parser { get { return _parser; } }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[8]; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public InstallGameRequest() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public InstallGameRequest(InstallGameRequest other) : this() {
+      androidAppLibraryId_ = other.androidAppLibraryId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public InstallGameRequest Clone() {
+      return new InstallGameRequest(this);
+    }
+
+    /// <summary>Field number for the "android_app_library_id" field.</summary>
+    public const int AndroidAppLibraryIdFieldNumber = 1;
+    private string androidAppLibraryId_ = "";
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public string AndroidAppLibraryId {
+      get { return androidAppLibraryId_; }
+      set {
+        androidAppLibraryId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as InstallGameRequest);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public bool Equals(InstallGameRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (AndroidAppLibraryId != other.AndroidAppLibraryId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (AndroidAppLibraryId.Length != 0) hash ^= AndroidAppLibraryId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (AndroidAppLibraryId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(AndroidAppLibraryId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (AndroidAppLibraryId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AndroidAppLibraryId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(InstallGameRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.AndroidAppLibraryId.Length != 0) {
+        AndroidAppLibraryId = other.AndroidAppLibraryId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            AndroidAppLibraryId = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  [sdd::DebuggerDisplay("{ToString(),nq}")]
+  public sealed partial class UninstallGameRequest : pb::IMessage<UninstallGameRequest>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<UninstallGameRequest> _parser = new pb::MessageParser<UninstallGameRequest>(() => new UninstallGameRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pb::MessageParser<UninstallGameRequest> Parser { get { return _parser; } }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[9]; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public UninstallGameRequest() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public UninstallGameRequest(UninstallGameRequest other) : this() {
+      androidAppLibraryId_ = other.androidAppLibraryId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public UninstallGameRequest Clone() {
+      return new UninstallGameRequest(this);
+    }
+
+    /// <summary>Field number for the "android_app_library_id" field.</summary>
+    public const int AndroidAppLibraryIdFieldNumber = 1;
+    private string androidAppLibraryId_ = "";
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public string AndroidAppLibraryId {
+      get { return androidAppLibraryId_; }
+      set {
+        androidAppLibraryId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as UninstallGameRequest);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public bool Equals(UninstallGameRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (AndroidAppLibraryId != other.AndroidAppLibraryId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (AndroidAppLibraryId.Length != 0) hash ^= AndroidAppLibraryId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (AndroidAppLibraryId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(AndroidAppLibraryId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (AndroidAppLibraryId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AndroidAppLibraryId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(UninstallGameRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.AndroidAppLibraryId.Length != 0) {
+        AndroidAppLibraryId = other.AndroidAppLibraryId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            AndroidAppLibraryId = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  [sdd::DebuggerDisplay("{ToString(),nq}")]
+  public sealed partial class LaunchGameRequest : pb::IMessage<LaunchGameRequest>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<LaunchGameRequest> _parser = new pb::MessageParser<LaunchGameRequest>(() => new LaunchGameRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pb::MessageParser<LaunchGameRequest> Parser { get { return _parser; } }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[10]; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public LaunchGameRequest() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public LaunchGameRequest(LaunchGameRequest other) : this() {
+      androidAppLibraryId_ = other.androidAppLibraryId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public LaunchGameRequest Clone() {
+      return new LaunchGameRequest(this);
+    }
+
+    /// <summary>Field number for the "android_app_library_id" field.</summary>
+    public const int AndroidAppLibraryIdFieldNumber = 1;
+    private string androidAppLibraryId_ = "";
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public string AndroidAppLibraryId {
+      get { return androidAppLibraryId_; }
+      set {
+        androidAppLibraryId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as LaunchGameRequest);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public bool Equals(LaunchGameRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (AndroidAppLibraryId != other.AndroidAppLibraryId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (AndroidAppLibraryId.Length != 0) hash ^= AndroidAppLibraryId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (AndroidAppLibraryId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(AndroidAppLibraryId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (AndroidAppLibraryId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AndroidAppLibraryId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(LaunchGameRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.AndroidAppLibraryId.Length != 0) {
+        AndroidAppLibraryId = other.AndroidAppLibraryId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            AndroidAppLibraryId = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  [sdd::DebuggerDisplay("{ToString(),nq}")]
+  public sealed partial class CancelInstallRequest : pb::IMessage<CancelInstallRequest>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<CancelInstallRequest> _parser = new pb::MessageParser<CancelInstallRequest>(() => new CancelInstallRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pb::MessageParser<CancelInstallRequest> Parser { get { return _parser; } }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[11]; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public CancelInstallRequest() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public CancelInstallRequest(CancelInstallRequest other) : this() {
+      androidAppLibraryId_ = other.androidAppLibraryId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public CancelInstallRequest Clone() {
+      return new CancelInstallRequest(this);
+    }
+
+    /// <summary>Field number for the "android_app_library_id" field.</summary>
+    public const int AndroidAppLibraryIdFieldNumber = 1;
+    private string androidAppLibraryId_ = "";
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public string AndroidAppLibraryId {
+      get { return androidAppLibraryId_; }
+      set {
+        androidAppLibraryId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as CancelInstallRequest);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public bool Equals(CancelInstallRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (AndroidAppLibraryId != other.AndroidAppLibraryId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (AndroidAppLibraryId.Length != 0) hash ^= AndroidAppLibraryId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (AndroidAppLibraryId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(AndroidAppLibraryId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (AndroidAppLibraryId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AndroidAppLibraryId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(CancelInstallRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.AndroidAppLibraryId.Length != 0) {
+        AndroidAppLibraryId = other.AndroidAppLibraryId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            AndroidAppLibraryId = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  [sdd::DebuggerDisplay("{ToString(),nq}")]
+  public sealed partial class UpdateGameRequest : pb::IMessage<UpdateGameRequest>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<UpdateGameRequest> _parser = new pb::MessageParser<UpdateGameRequest>(() => new UpdateGameRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pb::MessageParser<UpdateGameRequest> Parser { get { return _parser; } }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[12]; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public UpdateGameRequest() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public UpdateGameRequest(UpdateGameRequest other) : this() {
+      androidAppLibraryId_ = other.androidAppLibraryId_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public UpdateGameRequest Clone() {
+      return new UpdateGameRequest(this);
+    }
+
+    /// <summary>Field number for the "android_app_library_id" field.</summary>
+    public const int AndroidAppLibraryIdFieldNumber = 1;
+    private string androidAppLibraryId_ = "";
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public string AndroidAppLibraryId {
+      get { return androidAppLibraryId_; }
+      set {
+        androidAppLibraryId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as UpdateGameRequest);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public bool Equals(UpdateGameRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (AndroidAppLibraryId != other.AndroidAppLibraryId) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (AndroidAppLibraryId.Length != 0) hash ^= AndroidAppLibraryId.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (AndroidAppLibraryId.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(AndroidAppLibraryId);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (AndroidAppLibraryId.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(AndroidAppLibraryId);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(UpdateGameRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.AndroidAppLibraryId.Length != 0) {
+        AndroidAppLibraryId = other.AndroidAppLibraryId;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            AndroidAppLibraryId = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
 
   }
 
