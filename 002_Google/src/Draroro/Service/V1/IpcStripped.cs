@@ -29,41 +29,42 @@ namespace Google.Draroro.Service.V1 {
             "CjlwbGF5L2dhbWVzL2JhdHRsZXN0YXIvc2VydmljZS92MS9wcm90by9pcGNf",
             "c3RyaXBwZWQucHJvdG8SDmhwZS5zZXJ2aWNlLnYxIhIKEEFuZHJvaWRVc2Vy",
             "U3RhdGUiGAoWUGxheUNsaWVudFNlcnZpY2VTdGF0ZSINCgtLaXdpVm1TdGF0",
-            "ZSIUChJLaXdpVm1Qcm9jZXNzU3RhdGUingQKFUFuZHJvaWRJbnN0YWxsU2Vz",
-            "c2lvbhJJCgdwZW5kaW5nGAEgASgLMi0uaHBlLnNlcnZpY2UudjEuQW5kcm9p",
-            "ZEluc3RhbGxTZXNzaW9uLlBlbmRpbmdIAFIHcGVuZGluZxJVCgtkb3dubG9h",
-            "ZGluZxgCIAEoCzIxLmhwZS5zZXJ2aWNlLnYxLkFuZHJvaWRJbnN0YWxsU2Vz",
-            "c2lvbi5Eb3dubG9hZGluZ0gAUgtkb3dubG9hZGluZxJSCgppbnN0YWxsaW5n",
-            "GAMgASgLMjAuaHBlLnNlcnZpY2UudjEuQW5kcm9pZEluc3RhbGxTZXNzaW9u",
-            "Lkluc3RhbGxpbmdIAFIKaW5zdGFsbGluZxJMCghmaW5pc2hlZBgEIAEoCzIu",
-            "LmhwZS5zZXJ2aWNlLnYxLkFuZHJvaWRJbnN0YWxsU2Vzc2lvbi5GaW5pc2hl",
-            "ZEgAUghmaW5pc2hlZBoJCgdQZW5kaW5nGg0KC0Rvd25sb2FkaW5nGgwKCklu",
-            "c3RhbGxpbmcajwEKCEZpbmlzaGVkEk0KBnJlc3VsdBgBIAEoDjI1LmhwZS5z",
-            "ZXJ2aWNlLnYxLkFuZHJvaWRJbnN0YWxsU2Vzc2lvbi5GaW5pc2hlZC5SZXN1",
-            "bHRSBnJlc3VsdCI0CgZSZXN1bHQSFgoSUkVTVUxUX1VOU1BFQ0lGSUVEEAAS",
-            "EgoOUkVTVUxUX1NVQ0NFU1MQAUIHCgVwaGFzZSL0AgoXQW5kcm9pZFVuaW5z",
-            "dGFsbFNlc3Npb24SWgoMdW5pbnN0YWxsaW5nGAEgASgLMjQuaHBlLnNlcnZp",
-            "Y2UudjEuQW5kcm9pZFVuaW5zdGFsbFNlc3Npb24uVW5pbnN0YWxsaW5nSABS",
-            "DHVuaW5zdGFsbGluZxJOCghmaW5pc2hlZBgCIAEoCzIwLmhwZS5zZXJ2aWNl",
-            "LnYxLkFuZHJvaWRVbmluc3RhbGxTZXNzaW9uLkZpbmlzaGVkSABSCGZpbmlz",
-            "aGVkGg4KDFVuaW5zdGFsbGluZxqTAQoIRmluaXNoZWQSTwoGcmVzdWx0GAEg",
-            "ASgOMjcuaHBlLnNlcnZpY2UudjEuQW5kcm9pZFVuaW5zdGFsbFNlc3Npb24u",
-            "RmluaXNoZWQuUmVzdWx0UgZyZXN1bHQiNgoGUmVzdWx0EhYKElJFU1VMVF9V",
-            "TlNQRUNJRklFRBAAEhQKEFJFU1VMVF9TVUNDRUVERUQQAUIHCgVwaGFzZSKG",
-            "AQoDQXBwGhIKEEFzcGVjdFJhdGlvTGltaXQiMgoOTW91c2VJbnB1dE1vZGUS",
-            "IAocTU9VU0VfSU5QVVRfTU9ERV9VTlNQRUNJRklFRBAAIjcKEVNjcmVlbk9y",
-            "aWVudGF0aW9uEiIKHlNDUkVFTl9PUklFTlRBVElPTl9VTlNQRUNJRklFRBAA",
-            "IisKC1dpbmRvd1N0YXRlIhwKBE1vZGUSFAoQTU9ERV9VTlNQRUNJRklFRBAA",
-            "IkkKEkluc3RhbGxHYW1lUmVxdWVzdBIzChZhbmRyb2lkX2FwcF9saWJyYXJ5",
-            "X2lkGAEgASgJUhNhbmRyb2lkQXBwTGlicmFyeUlkIksKFFVuaW5zdGFsbEdh",
-            "bWVSZXF1ZXN0EjMKFmFuZHJvaWRfYXBwX2xpYnJhcnlfaWQYASABKAlSE2Fu",
-            "ZHJvaWRBcHBMaWJyYXJ5SWQiSAoRTGF1bmNoR2FtZVJlcXVlc3QSMwoWYW5k",
-            "cm9pZF9hcHBfbGlicmFyeV9pZBgBIAEoCVITYW5kcm9pZEFwcExpYnJhcnlJ",
-            "ZCJLChRDYW5jZWxJbnN0YWxsUmVxdWVzdBIzChZhbmRyb2lkX2FwcF9saWJy",
-            "YXJ5X2lkGAEgASgJUhNhbmRyb2lkQXBwTGlicmFyeUlkIkgKEVVwZGF0ZUdh",
-            "bWVSZXF1ZXN0EjMKFmFuZHJvaWRfYXBwX2xpYnJhcnlfaWQYASABKAlSE2Fu",
-            "ZHJvaWRBcHBMaWJyYXJ5SWQqJAoIUGxhdGZvcm0SGAoUUExBVEZPUk1fVU5T",
-            "UEVDSUZJRUQQAEIYqgIVR29vZ2xlLkhwZS5TZXJ2aWNlLlYxYgZwcm90bzM="));
+            "ZSIUChJLaXdpVm1Qcm9jZXNzU3RhdGUiFAoSS2l3aVZtRGlzcGxheVN0YXRl",
+            "IhMKEUtpd2lWbUF1ZGlvU3RhdGVzIp4EChVBbmRyb2lkSW5zdGFsbFNlc3Np",
+            "b24SSQoHcGVuZGluZxgBIAEoCzItLmhwZS5zZXJ2aWNlLnYxLkFuZHJvaWRJ",
+            "bnN0YWxsU2Vzc2lvbi5QZW5kaW5nSABSB3BlbmRpbmcSVQoLZG93bmxvYWRp",
+            "bmcYAiABKAsyMS5ocGUuc2VydmljZS52MS5BbmRyb2lkSW5zdGFsbFNlc3Np",
+            "b24uRG93bmxvYWRpbmdIAFILZG93bmxvYWRpbmcSUgoKaW5zdGFsbGluZxgD",
+            "IAEoCzIwLmhwZS5zZXJ2aWNlLnYxLkFuZHJvaWRJbnN0YWxsU2Vzc2lvbi5J",
+            "bnN0YWxsaW5nSABSCmluc3RhbGxpbmcSTAoIZmluaXNoZWQYBCABKAsyLi5o",
+            "cGUuc2VydmljZS52MS5BbmRyb2lkSW5zdGFsbFNlc3Npb24uRmluaXNoZWRI",
+            "AFIIZmluaXNoZWQaCQoHUGVuZGluZxoNCgtEb3dubG9hZGluZxoMCgpJbnN0",
+            "YWxsaW5nGo8BCghGaW5pc2hlZBJNCgZyZXN1bHQYASABKA4yNS5ocGUuc2Vy",
+            "dmljZS52MS5BbmRyb2lkSW5zdGFsbFNlc3Npb24uRmluaXNoZWQuUmVzdWx0",
+            "UgZyZXN1bHQiNAoGUmVzdWx0EhYKElJFU1VMVF9VTlNQRUNJRklFRBAAEhIK",
+            "DlJFU1VMVF9TVUNDRVNTEAFCBwoFcGhhc2Ui9AIKF0FuZHJvaWRVbmluc3Rh",
+            "bGxTZXNzaW9uEloKDHVuaW5zdGFsbGluZxgBIAEoCzI0LmhwZS5zZXJ2aWNl",
+            "LnYxLkFuZHJvaWRVbmluc3RhbGxTZXNzaW9uLlVuaW5zdGFsbGluZ0gAUgx1",
+            "bmluc3RhbGxpbmcSTgoIZmluaXNoZWQYAiABKAsyMC5ocGUuc2VydmljZS52",
+            "MS5BbmRyb2lkVW5pbnN0YWxsU2Vzc2lvbi5GaW5pc2hlZEgAUghmaW5pc2hl",
+            "ZBoOCgxVbmluc3RhbGxpbmcakwEKCEZpbmlzaGVkEk8KBnJlc3VsdBgBIAEo",
+            "DjI3LmhwZS5zZXJ2aWNlLnYxLkFuZHJvaWRVbmluc3RhbGxTZXNzaW9uLkZp",
+            "bmlzaGVkLlJlc3VsdFIGcmVzdWx0IjYKBlJlc3VsdBIWChJSRVNVTFRfVU5T",
+            "UEVDSUZJRUQQABIUChBSRVNVTFRfU1VDQ0VFREVEEAFCBwoFcGhhc2UihgEK",
+            "A0FwcBoSChBBc3BlY3RSYXRpb0xpbWl0IjIKDk1vdXNlSW5wdXRNb2RlEiAK",
+            "HE1PVVNFX0lOUFVUX01PREVfVU5TUEVDSUZJRUQQACI3ChFTY3JlZW5Pcmll",
+            "bnRhdGlvbhIiCh5TQ1JFRU5fT1JJRU5UQVRJT05fVU5TUEVDSUZJRUQQACIr",
+            "CgtXaW5kb3dTdGF0ZSIcCgRNb2RlEhQKEE1PREVfVU5TUEVDSUZJRUQQACJJ",
+            "ChJJbnN0YWxsR2FtZVJlcXVlc3QSMwoWYW5kcm9pZF9hcHBfbGlicmFyeV9p",
+            "ZBgBIAEoCVITYW5kcm9pZEFwcExpYnJhcnlJZCJLChRVbmluc3RhbGxHYW1l",
+            "UmVxdWVzdBIzChZhbmRyb2lkX2FwcF9saWJyYXJ5X2lkGAEgASgJUhNhbmRy",
+            "b2lkQXBwTGlicmFyeUlkIkgKEUxhdW5jaEdhbWVSZXF1ZXN0EjMKFmFuZHJv",
+            "aWRfYXBwX2xpYnJhcnlfaWQYASABKAlSE2FuZHJvaWRBcHBMaWJyYXJ5SWQi",
+            "SwoUQ2FuY2VsSW5zdGFsbFJlcXVlc3QSMwoWYW5kcm9pZF9hcHBfbGlicmFy",
+            "eV9pZBgBIAEoCVITYW5kcm9pZEFwcExpYnJhcnlJZCJIChFVcGRhdGVHYW1l",
+            "UmVxdWVzdBIzChZhbmRyb2lkX2FwcF9saWJyYXJ5X2lkGAEgASgJUhNhbmRy",
+            "b2lkQXBwTGlicmFyeUlkKiQKCFBsYXRmb3JtEhgKFFBMQVRGT1JNX1VOU1BF",
+            "Q0lGSUVEEABCGKoCFUdvb2dsZS5IcGUuU2VydmljZS5WMWIGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(new[] {typeof(global::Google.Draroro.Service.V1.Platform), }, null, new pbr::GeneratedClrTypeInfo[] {
@@ -71,6 +72,8 @@ namespace Google.Draroro.Service.V1 {
             new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.PlayClientServiceState), global::Google.Draroro.Service.V1.PlayClientServiceState.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.KiwiVmState), global::Google.Draroro.Service.V1.KiwiVmState.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.KiwiVmProcessState), global::Google.Draroro.Service.V1.KiwiVmProcessState.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.KiwiVmDisplayState), global::Google.Draroro.Service.V1.KiwiVmDisplayState.Parser, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.KiwiVmAudioStates), global::Google.Draroro.Service.V1.KiwiVmAudioStates.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.AndroidInstallSession), global::Google.Draroro.Service.V1.AndroidInstallSession.Parser, new[]{ "Pending", "Downloading", "Installing", "Finished" }, new[]{ "Phase" }, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.AndroidInstallSession.Types.Pending), global::Google.Draroro.Service.V1.AndroidInstallSession.Types.Pending.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.AndroidInstallSession.Types.Downloading), global::Google.Draroro.Service.V1.AndroidInstallSession.Types.Downloading.Parser, null, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::Google.Draroro.Service.V1.AndroidInstallSession.Types.Installing), global::Google.Draroro.Service.V1.AndroidInstallSession.Types.Installing.Parser, null, null, null, null, null),
@@ -562,6 +565,238 @@ namespace Google.Draroro.Service.V1 {
   }
 
   [sdd::DebuggerDisplay("{ToString(),nq}")]
+  public sealed partial class KiwiVmDisplayState : pb::IMessage<KiwiVmDisplayState>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<KiwiVmDisplayState> _parser = new pb::MessageParser<KiwiVmDisplayState>(() => new KiwiVmDisplayState());
+    private pb::UnknownFieldSet _unknownFields;
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pb::MessageParser<KiwiVmDisplayState> Parser { get { return _parser; } }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public KiwiVmDisplayState() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public KiwiVmDisplayState(KiwiVmDisplayState other) : this() {
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public KiwiVmDisplayState Clone() {
+      return new KiwiVmDisplayState(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as KiwiVmDisplayState);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public bool Equals(KiwiVmDisplayState other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(KiwiVmDisplayState other) {
+      if (other == null) {
+        return;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+        }
+      }
+    }
+
+  }
+
+  [sdd::DebuggerDisplay("{ToString(),nq}")]
+  public sealed partial class KiwiVmAudioStates : pb::IMessage<KiwiVmAudioStates>, pb::IBufferMessage {
+    private static readonly pb::MessageParser<KiwiVmAudioStates> _parser = new pb::MessageParser<KiwiVmAudioStates>(() => new KiwiVmAudioStates());
+    private pb::UnknownFieldSet _unknownFields;
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pb::MessageParser<KiwiVmAudioStates> Parser { get { return _parser; } }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public KiwiVmAudioStates() {
+      OnConstruction();
+    }
+
+    partial void OnConstruction();
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public KiwiVmAudioStates(KiwiVmAudioStates other) : this() {
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public KiwiVmAudioStates Clone() {
+      return new KiwiVmAudioStates(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as KiwiVmAudioStates);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public bool Equals(KiwiVmAudioStates other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(KiwiVmAudioStates other) {
+      if (other == null) {
+        return;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+        }
+      }
+    }
+
+  }
+
+  [sdd::DebuggerDisplay("{ToString(),nq}")]
   public sealed partial class AndroidInstallSession : pb::IMessage<AndroidInstallSession>, pb::IBufferMessage {
     private static readonly pb::MessageParser<AndroidInstallSession> _parser = new pb::MessageParser<AndroidInstallSession>(() => new AndroidInstallSession());
     private pb::UnknownFieldSet _unknownFields;
@@ -570,7 +805,7 @@ namespace Google.Draroro.Service.V1 {
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[4]; }
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[6]; }
     }
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
@@ -1378,7 +1613,7 @@ namespace Google.Draroro.Service.V1 {
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[5]; }
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[7]; }
     }
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
@@ -1876,7 +2111,7 @@ namespace Google.Draroro.Service.V1 {
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[6]; }
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[8]; }
     }
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
@@ -2123,7 +2358,7 @@ namespace Google.Draroro.Service.V1 {
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[7]; }
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[9]; }
     }
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
@@ -2250,7 +2485,7 @@ namespace Google.Draroro.Service.V1 {
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[8]; }
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[10]; }
     }
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
@@ -2394,7 +2629,7 @@ namespace Google.Draroro.Service.V1 {
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[9]; }
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[11]; }
     }
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
@@ -2538,7 +2773,7 @@ namespace Google.Draroro.Service.V1 {
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[10]; }
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[12]; }
     }
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
@@ -2682,7 +2917,7 @@ namespace Google.Draroro.Service.V1 {
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[11]; }
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[13]; }
     }
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
@@ -2826,7 +3061,7 @@ namespace Google.Draroro.Service.V1 {
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[12]; }
+      get { return global::Google.Draroro.Service.V1.IpcStrippedReflection.Descriptor.MessageTypes[14]; }
     }
 
     [sdd::DebuggerNonUserCode, sci::GeneratedCode("protoc", null)]

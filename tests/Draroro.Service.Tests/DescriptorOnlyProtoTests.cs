@@ -1,0 +1,46 @@
+using Google.Draroro.Service.EmulatorInstaller;
+using Google.Draroro.Service.KiwiEmulator.Vm;
+using Google.Draroro.Service.V1;
+using Google.Protobuf;
+using Xunit;
+
+namespace Draroro.Service.Tests
+{
+    public class DescriptorOnlyProtoTests
+    {
+        static T RoundTrip<T>(T message) where T : IMessage<T> =>
+            (T)message.Descriptor.Parser.ParseFrom(message.ToByteArray());
+
+        [Fact]
+        public void KiwiVmCommStateRoundTripsItsFailedCase()
+        {
+            var state = new KiwiVmCommState
+            {
+                Failed = new KiwiVmCommState.Types.Failed { Reason = KiwiVmCommState.Types.Failed.Types.FailureReason.ConnectionTimeout },
+                KiwiVmState = new KiwiVmState(),
+            };
+
+            var read = RoundTrip(state);
+
+            Assert.Equal(state, read);
+            Assert.Equal(KiwiVmCommState.StatusOneofCase.Failed, read.StatusCase);
+        }
+
+        [Fact]
+        public void EmulatorInstallerStateRoundTripsItsStages()
+        {
+            var downloading = new EmulatorInstallerState
+            {
+                Downloading = new EmulatorInstallerState.Types.Downloading { BytesDownloaded = 10, TotalBytesToDownload = 40 },
+            };
+            var failed = new EmulatorInstallerState
+            {
+                Failed = new EmulatorInstallerState.Types.Failed { Reason = EmulatorInstallerState.Types.Failed.Types.FailedReason.NetworkError, AdditionalCode = 7 },
+            };
+
+            Assert.Equal(downloading, RoundTrip(downloading));
+            Assert.Equal(EmulatorInstallerState.StageOneofCase.Failed, RoundTrip(failed).StageCase);
+            Assert.Equal(failed, RoundTrip(failed));
+        }
+    }
+}
