@@ -1,6 +1,8 @@
+using Google.Draroro.Service.AppSession;
 using Google.Draroro.Service.EmulatorInstaller;
 using Google.Draroro.Service.KiwiEmulator.Vm;
 using Google.Draroro.Service.V1;
+using Google.Play.Games.Service.AndroidUsers.API;
 using Google.Protobuf;
 using Xunit;
 
@@ -41,6 +43,25 @@ namespace Draroro.Service.Tests
             Assert.Equal(downloading, RoundTrip(downloading));
             Assert.Equal(EmulatorInstallerState.StageOneofCase.Failed, RoundTrip(failed).StageCase);
             Assert.Equal(failed, RoundTrip(failed));
+        }
+
+        [Fact]
+        public void AppSessionModuleStateRoundTripsItsSessions()
+        {
+            var state = new AppSessionModuleState { IsMultiWindowEnabled = true };
+            state.AppSessionStates.Add("s1", new AppSessionState
+            {
+                SessionId = "s1",
+                PackageName = "com.example.game",
+                Request = new LaunchGameRequest { AndroidAppLibraryId = "user-10" },
+                AndroidUserToken = new AndroidUserToken { Token = "user-10" },
+                Running = new AppSessionState.Types.Running { IsVisible = true },
+            });
+
+            var read = RoundTrip(state);
+
+            Assert.Equal(state, read);
+            Assert.Equal(AppSessionState.StateOneofCase.Running, read.AppSessionStates["s1"].StateCase);
         }
     }
 }
