@@ -1,6 +1,7 @@
 using Google.Draroro.Service.AppSession;
 using Google.Draroro.Service.EmulatorInstaller;
 using Google.Draroro.Service.KiwiEmulator.Vm;
+using Google.Draroro.Service.Protos;
 using Google.Draroro.Service.V1;
 using Google.Play.Games.Service.AndroidUsers.API;
 using Google.Protobuf;
@@ -62,6 +63,19 @@ namespace Draroro.Service.Tests
 
             Assert.Equal(state, read);
             Assert.Equal(AppSessionState.StateOneofCase.Running, read.AppSessionStates["s1"].StateCase);
+        }
+
+        [Fact]
+        public void InputMapRoundTripsItsGroupsAndExplicitEnums()
+        {
+            var map = new InputMap { InputRemappingOption = InputRemapOption.RemapOptionUnspecified };
+            map.InputGroups.Add(new InputGroup { GroupLabel = "Move", InputRemappingOption = InputRemapOption.RemapOptionEnabled });
+
+            var read = RoundTrip(map);
+
+            Assert.Equal(map, read);
+            Assert.True(read.HasInputRemappingOption);
+            Assert.False(read.HasKeyboardLayout);
         }
     }
 }
