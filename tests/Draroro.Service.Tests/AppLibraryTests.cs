@@ -2,8 +2,8 @@ using System.IO;
 using Google.Draroro.Service.AppLibrary;
 using Google.Play.Games.Logging;
 using Google.Play.Games.Service.AndroidUsers.API;
-using Google.Protobuf;
 using Xunit;
+using static Draroro.Service.Tests.ProtoRoundTrip;
 
 namespace Draroro.Service.Tests
 {
@@ -40,7 +40,7 @@ namespace Draroro.Service.Tests
             Assert.Equal(500, new AppLibraryModuleState { LastModificationTimestampMs = 500 }.GlobalLastModificationTimestampMs());
             Assert.Empty(new AppLibraryModuleState().GetReadonlySystemUserGames());
 
-            var read = AppLibraryModuleState.Parser.ParseFrom(state.ToByteArray());
+            var read = RoundTrip(state);
 
             Assert.Equal(state, read);
             Assert.True(read.WeakTypedAndroidGameLibraries.ContainsKey(AppLibraryModuleState.SysUserLibraryId.AsExplicitString()));
@@ -73,7 +73,7 @@ namespace Draroro.Service.Tests
 
             Assert.Equal(SingleApp.StateOneofCase.InstalledApp, app.StateCase);
             Assert.Null(app.UserInitiatedUninstall);
-            var read = SingleApp.Parser.ParseFrom(app.ToByteArray());
+            var read = RoundTrip(app);
             Assert.Equal(app, read);
             Assert.Equal(UpdateState.Types.UpdateStatus.Updating, read.InstalledApp.UpdateState.Status);
         }

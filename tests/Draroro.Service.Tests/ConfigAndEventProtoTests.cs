@@ -3,14 +3,12 @@ using Google.Draroro.Service.PartnerTracking;
 using Google.Play.Pcnative.Packaging.Format.Protos;
 using Google.Protobuf;
 using Xunit;
+using static Draroro.Service.Tests.ProtoRoundTrip;
 
 namespace Draroro.Service.Tests
 {
     public class ConfigAndEventProtoTests
     {
-        static T RoundTrip<T>(T message) where T : IMessage<T> =>
-            (T)message.Descriptor.Parser.ParseFrom(message.ToByteArray());
-
         [Fact]
         public void PartnerTrackingEventIdRoundTripsAndFormatsItsRlzEventByName()
         {

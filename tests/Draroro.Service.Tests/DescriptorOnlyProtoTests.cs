@@ -4,16 +4,13 @@ using Google.Draroro.Service.KiwiEmulator.Vm;
 using Google.Draroro.Service.Protos;
 using Google.Draroro.Service.V1;
 using Google.Play.Games.Service.AndroidUsers.API;
-using Google.Protobuf;
 using Xunit;
+using static Draroro.Service.Tests.ProtoRoundTrip;
 
 namespace Draroro.Service.Tests
 {
     public class DescriptorOnlyProtoTests
     {
-        static T RoundTrip<T>(T message) where T : IMessage<T> =>
-            (T)message.Descriptor.Parser.ParseFrom(message.ToByteArray());
-
         [Fact]
         public void KiwiVmCommStateRoundTripsItsFailedCase()
         {

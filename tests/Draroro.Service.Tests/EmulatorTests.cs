@@ -5,16 +5,13 @@ using Google.Draroro.Service.KiwiEmulator;
 using Google.Draroro.Service.V1;
 using Google.Draroro.Shared.V1;
 using Google.Play.Games.Logging;
-using Google.Protobuf;
 using Xunit;
+using static Draroro.Service.Tests.ProtoRoundTrip;
 
 namespace Draroro.Service.Tests
 {
     public class EmulatorTests
     {
-        static T RoundTrip<T>(T message) where T : IMessage<T> =>
-            (T)message.Descriptor.Parser.ParseFrom(message.ToByteArray());
-
         [Fact]
         public void BootTimingsLogABracedBlockUntilTheTotalIsKnownThenCompleted()
         {
