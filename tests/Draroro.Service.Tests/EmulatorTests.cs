@@ -22,10 +22,13 @@ namespace Draroro.Service.Tests
 
             logger.Log(new EmulatorPreLaunchTiming { TotalDuration = new TimingDuration(), ConfigurationDuration = new TimingDuration { LengthMs = 7 } });
             logger.Log(new EmulatorLaunchTiming { TotalDuration = new TimingDuration { LengthMs = 1200 } });
+            logger.Log(new EmulatorPreLaunchTiming());
+            logger.Log(new EmulatorLaunchTiming { PcsConnectionDuration = new TimingDuration { LengthMs = 3 } });
 
             Assert.Contains("{" + System.Environment.NewLine + "      userPreparationDuration=" + System.Environment.NewLine +
                             "      configurationDuration={ \"lengthMs\": \"7\" }", console.ToString());
             Assert.Contains("Completed { \"lengthMs\": \"1200\" }", console.ToString());
+            Assert.Contains("      pcsConnectionDuration={ \"lengthMs\": \"3\" }", console.ToString());
         }
 
         [Fact]

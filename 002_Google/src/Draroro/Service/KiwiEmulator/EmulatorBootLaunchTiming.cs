@@ -12,7 +12,7 @@ namespace Google.Draroro.Service.KiwiEmulator
         protected override bool Format(EmulatorLaunchTiming timing, string format, global::Google.Play.Games.Logging.LogFormatHandlerOutput output)
         {
             string lineSeparator = Environment.NewLine;
-            if (timing.TotalDuration.LengthMs == 0)
+            if ((timing.TotalDuration?.LengthMs ?? 0) == 0)
             {
                 // Doubled braces are escapes, so the parts print as {, two indented name=value
                 // lines, then an indented }.

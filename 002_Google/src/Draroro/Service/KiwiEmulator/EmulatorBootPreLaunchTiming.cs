@@ -7,7 +7,7 @@ namespace Google.Draroro.Service.KiwiEmulator
         protected override bool Format(EmulatorPreLaunchTiming timing, string format, global::Google.Play.Games.Logging.LogFormatHandlerOutput output)
         {
             string lineSeparator = Environment.NewLine;
-            if (timing.TotalDuration.LengthMs == 0)
+            if ((timing.TotalDuration?.LengthMs ?? 0) == 0)
             {
                 // Every part but the last ends with Environment.NewLine, giving {, four indented
                 // lines, then an indented }.
