@@ -94,10 +94,9 @@ namespace Google.Draroro.Service.Emulator {
         return false;
       }
 
-      // The Stopping getter is read twice here and below. Both reads are safe because the null
-      // check above guarantees the oneof case is Stopping.
-      var reason = Stopping.StoppingReason;
-      switch(reason) {
+      // The Stopping getter is read again here. That is safe because the null check above
+      // guarantees the oneof case is Stopping.
+      switch(Stopping.StoppingReason) {
         case Stopping.Types.StoppingReason.FailedToStart:
         case Stopping.Types.StoppingReason.InsufficientMemory:
         case Stopping.Types.StoppingReason.InsufficientDiskSpace:
@@ -218,12 +217,7 @@ namespace Google.Draroro.Service.Emulator {
     /// key. It never throws for a missing entry.
     /// </summary>
     public Google.Draroro.Service.V1.AndroidUserState SystemAndroidUserState() {
-      Google.Draroro.Service.V1.AndroidUserState systemUserState;
-
-      var wasFound = AndroidUserStates
-          .TryGetValue(0, out systemUserState);
-
-      return wasFound
+      return AndroidUserStates.TryGetValue(0, out var systemUserState)
           ? systemUserState
           : null;
     }

@@ -45,6 +45,6 @@ namespace Google.Draroro.Service.KiwiEmulator
         /// Every known reason below the normal exits (1000 and up) tells of a fault.
         /// </summary>
         public static bool IsUnhealthyStoppingReason(this Stopping.Types.StoppingReason reason) =>
-            reason != Stopping.Types.StoppingReason.Unknown && (int)reason < (int)Stopping.Types.StoppingReason.NormalExitShutdown;
+            reason != Stopping.Types.StoppingReason.Unknown && reason < Stopping.Types.StoppingReason.NormalExitShutdown;
     }
 }
